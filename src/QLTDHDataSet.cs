@@ -5,7 +5,7 @@ using SV_CN_Diem.Properties;
 namespace SV_CN_Diem
 {
     /// <summary>
-    /// The rows that the grade screens show, one table for each database view.
+    /// The rows of the database views that the screens show.
     /// </summary>
     public class QLTDHDataSet : DataSet
     {
