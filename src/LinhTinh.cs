@@ -48,6 +48,7 @@ namespace LinhTinh
                 float width = area.Width / (float)columns.Count;
                 float height = grid.Font.GetHeight(e.Graphics) + 4;
                 float y = area.Top;
+                // Mono hands the same Graphics to each page, so the scale is set anew, not added.
                 e.Graphics.ResetTransform();
                 e.Graphics.ScaleTransform(textScale, textScale);
                 void DrawRow(Font font, Func<GridColumn, string> text)
