@@ -80,12 +80,12 @@ namespace SV_CN_Diem
             try
             {
                 // ClearBeforeFill is set, so each lookup replaces the previous student's rows. The
-                // ID is passed exactly as typed. Any exception is swallowed, so the user sees no
-                // message.
+                // ID is passed exactly as typed. Any exception is shown to the user in a message.
                 view_SV_DiemMotSVTableAdapter.Fill(qLTDHDataSet.view_SV_DiemMotSV, textEdit_MaSV.Text);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -97,8 +97,9 @@ namespace SV_CN_Diem
                 // load, so editing the box after Xem changes the title.
                 LinhTinh.In.InDS(gridControl_SinhVien, "Bảng điểm sinh viên: " + textEdit_MaSV.Text);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -109,9 +110,9 @@ namespace SV_CN_Diem
                 // For ID "SV01" the file name prefix is "DiemSV_SV01_".
                 LinhTinh.Excel.Xuat(gridView_SinhVien, "DiemSV_" + textEdit_MaSV.Text + "_");
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -148,7 +149,8 @@ namespace SV_CN_Diem
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Frm_CN_InDiem_TheoTungSinhVien));
-            this.barManager1 = new DevExpress.XtraBars.BarManager();
+            this.components = new System.ComponentModel.Container();
+            this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
             this.bar1 = new DevExpress.XtraBars.Bar();
             this.bar2 = new DevExpress.XtraBars.Bar();
             this.barButtonItem_in = new DevExpress.XtraBars.BarButtonItem();

@@ -21,8 +21,13 @@ namespace DevExpress.XtraBars
     {
     }
 
-    public class BarManager : ISupportInitialize
+    public class BarManager : Component, ISupportInitialize
     {
+        public BarManager(IContainer container)
+        {
+            container.Add(this);
+        }
+
         public List<Bar> Bars { get; } = new List<Bar>();
         public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
         public List<BarItem> Items { get; } = new List<BarItem>();

@@ -40,14 +40,14 @@ public class GradeSheetTests : IDisposable
         }
     }
 
-    // Once click has opened a T, act gets it and must close it; returns when click returns.
+    // Once click has opened a T, act gets the last opened and must close it; returns when click returns.
     static void WhileOpen<T>(Action click, Action<T> act) where T : Form
     {
         var timer = new Timer { Interval = 300 };
         timer.Tick += (sender, e) =>
         {
             timer.Stop();
-            act(Application.OpenForms.OfType<T>().Single());
+            act(Application.OpenForms.OfType<T>().Last());
         };
         timer.Start();
         click();
@@ -128,6 +128,14 @@ public class GradeSheetTests : IDisposable
         Show("TEST01");
         Show("KHONGCO");
         Assert.Empty(Cells(grid));
+
+        // With the database out of reach, Xem tells the user so.
+        var settings = (System.Configuration.SettingsBase)typeof(Frm_CN_InDiem_TheoTungSinhVien).Assembly
+            .GetType("SV_CN_Diem.Properties.Settings").GetProperty("Default").GetValue(null);
+        settings["QLTDHConnectionString"] = "Host=localhost;Port=1;Username=qltdh;Password=qltdh";
+        Form message = null;
+        WhileOpen<Form>(() => Show("TEST01"), box => { message = box; box.Close(); });
+        Assert.Equal("MessageBoxForm", message?.GetType().Name);
     }
 
     [Fact]
