@@ -126,14 +126,12 @@ namespace SV_CN_Diem
         /// </summary>
         private void gridView_SinhVien_CustomDrawRowIndicator(object sender, RowIndicatorCustomDrawEventArgs e)
         {
-            int n = e.RowHandle;
             // Negative handles are non-data rows such as the auto filter row. They keep their
             // default text.
-            if (n >= 0)
+            if (e.RowHandle >= 0)
             {
                 // Data row handles start at 0, so handle 0 shows "1".
-                n++;
-                e.Info.DisplayText = n.ToString();
+                e.Info.DisplayText = (e.RowHandle + 1).ToString();
             }
         }
 
